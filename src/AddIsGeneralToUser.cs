@@ -8,5 +8,6 @@ namespace Migrations.Workflow.Migrations
     [Migration("20241112133314_AddIsGeneralToUser")]
     public partial class AddIsGeneralToUser : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder) => migrationBuilder.AddColumn<bool>("IsGeneral", "User", defaultValue: false);
     }
 }

@@ -1,0 +1,6 @@
+using Microsoft.EntityFrameworkCore;
+
+namespace DAL.Workflow.ApplicationContext
+{
+    public class WorkflowContext(DbContextOptions options) : DbContext(options);
+}
